@@ -1,0 +1,10 @@
+using SolriNo.Client.ExternalServices.SegmentApi;
+using SolriNo.Client.Models;
+using Microsoft.AspNetCore.Components;
+
+namespace SolriNo.Client.Components.Onboarding
+{
+    public partial class OnboardingPhone : Microsoft.AspNetCore.Components.ComponentBase
+    {
+    }
+}

@@ -1,0 +1,41 @@
+using ApexCharts;
+using Calbelor.Proxy.Api;
+using SolriNo.Client.ExternalServices.SegmentApi.Models;
+using System.Text.Json.Serialization;
+
+namespace SolriNo.Client.JsonSafeSerializaton;
+
+[JsonSourceGenerationOptions(WriteIndented = false, PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase)]
+[JsonSerializable(typeof(AcreditationStatusResponse))]
+[JsonSerializable(typeof(DiscussionRequest))]
+[JsonSerializable(typeof(DiscussionReplyRequest))]
+[JsonSerializable(typeof(DiscussionResponsePaginatedResponse))]
+[JsonSerializable(typeof(FinancialInformationResponse))]
+[JsonSerializable(typeof(LinkAnExternalAccountRequest))]
+[JsonSerializable(typeof(LinkAccountRequest))]
+[JsonSerializable(typeof(OnboardAnIndividualRequest))]
+[JsonSerializable(typeof(OverviewResponse))]
+[JsonSerializable(typeof(IDVerificationRequest))]
+[JsonSerializable(typeof(InvestmentResponse))]
+[JsonSerializable(typeof(InvestmentRequest))]
+[JsonSerializable(typeof(ProjectDetailResponse))]
+[JsonSerializable(typeof(ProjectDetailGoalResponse))]
+[JsonSerializable(typeof(ProjectResponsePaginatedResponse))]
+[JsonSerializable(typeof(SetFinancialInformationRequest))]
+[JsonSerializable(typeof(Survey))]
+[JsonSerializable(typeof(UserResponse))]
+[JsonSerializable(typeof(UpdateProfileRequest))]
+[JsonSerializable(typeof(CancellationResponse))]
+[JsonSerializable(typeof(CancelProjectInvestmentsRequest))]
+
+[JsonSerializable(typeof(SegmementIdentifyRequest))]
+[JsonSerializable(typeof(SegmentTrackRequest))]
+[JsonSerializable(typeof(SegmentScreenRequest))]
+[JsonSerializable(typeof(PortfolioResponse))]
+[JsonSerializable(typeof(ProjectPortfolioResponse))]
+[JsonSerializable(typeof(IEnumerable<PortfolioEarningsResponse>))]
+[JsonSerializable(typeof(ApexChartOptions<Models.EarningSeries>))]
+[JsonSerializable(typeof(Chart))]
+public partial class SourceGenerationContext : JsonSerializerContext
+{
+}

@@ -1,0 +1,43 @@
+using Calbelor.Proxy.Api;
+using SolriNo.Client.ExternalServices.SegmentApi.Models;
+using System.Text.Json.Serialization;
+
+namespace SolriNo.Client.JsonSafeSerializaton;
+
+// Source-generated context so these types serialize without runtime reflection, which trimming in
+// Blazor WebAssembly can break. A type not listed here has no generated metadata, so serializing
+// it through this context fails. Output is unindented with camelCase property names, so payloads
+// must use camelCase keys. The IEnumerable entry only covers that exact declared type, not arrays
+// or lists of the same element.
+[JsonSourceGenerationOptions(WriteIndented = false, PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase)]
+[JsonSerializable(typeof(AcreditationStatusResponse))]
+[JsonSerializable(typeof(DiscussionRequest))]
+[JsonSerializable(typeof(DiscussionReplyRequest))]
+[JsonSerializable(typeof(DiscussionResponsePaginatedResponse))]
+[JsonSerializable(typeof(FinancialInformationResponse))]
+[JsonSerializable(typeof(LinkAnExternalAccountRequest))]
+[JsonSerializable(typeof(LinkAccountRequest))]
+[JsonSerializable(typeof(OnboardAnIndividualRequest))]
+[JsonSerializable(typeof(OverviewResponse))]
+[JsonSerializable(typeof(IDVerificationRequest))]
+[JsonSerializable(typeof(InvestmentResponse))]
+[JsonSerializable(typeof(InvestmentRequest))]
+[JsonSerializable(typeof(ProjectDetailResponse))]
+[JsonSerializable(typeof(ProjectDetailGoalResponse))]
+[JsonSerializable(typeof(ProjectResponsePaginatedResponse))]
+[JsonSerializable(typeof(SetFinancialInformationRequest))]
+[JsonSerializable(typeof(Survey))]
+[JsonSerializable(typeof(UserResponse))]
+[JsonSerializable(typeof(UpdateProfileRequest))]
+[JsonSerializable(typeof(CancellationResponse))]
+[JsonSerializable(typeof(CancelProjectInvestmentsRequest))]
+[JsonSerializable(typeof(SegmementIdentifyRequest))]
+[JsonSerializable(typeof(SegmentTrackRequest))]
+[JsonSerializable(typeof(SegmentScreenRequest))]
+[JsonSerializable(typeof(PortfolioResponse))]
+[JsonSerializable(typeof(ProjectPortfolioResponse))]
+[JsonSerializable(typeof(IEnumerable<PortfolioEarningsResponse>))]
+[JsonSerializable(typeof(ApexCharts.ApexChartOptions<Models.EarningSeries>))]
+[JsonSerializable(typeof(ApexCharts.Chart))]
+public partial class SourceGenerationContext : JsonSerializerContext
+{ }

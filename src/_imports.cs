@@ -1,0 +1,17 @@
+global using Calbelor.Proxy;
+global using SolriNo.Client.ExternalServices.SegmentApi;
+global using SolriNo.Client.Models;
+global using SolriNo.Client.Services.Api;
+global using Microsoft.AspNetCore.Authorization;
+global using Microsoft.AspNetCore.Components.Authorization;
+global using Microsoft.AspNetCore.Components.Web;
+global using Microsoft.AspNetCore.Components.Web.Virtualization;
+global using Microsoft.AspNetCore.Components.WebAssembly.Http;
+global using Microsoft.AspNetCore.Components.WebAssembly.Services;
+global using Microsoft.Extensions.Caching.Memory;
+global using Microsoft.Extensions.Configuration;
+global using Microsoft.Extensions.Options;
+global using MudBlazor;
+global using MudBlazor.Extensions.Core;
+global using System.Net;
+global using System.Net.Http.Json;
