@@ -12,6 +12,5 @@ global using Microsoft.Extensions.Caching.Memory;
 global using Microsoft.Extensions.Configuration;
 global using Microsoft.Extensions.Options;
 global using MudBlazor;
-global using MudBlazor.Extensions.Core;
 global using System.Net;
 global using System.Net.Http.Json;

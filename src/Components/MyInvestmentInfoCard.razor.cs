@@ -3,13 +3,10 @@
 using Calbelor.Proxy.Api;
 using SolriNo.Client.Common;
 using SolriNo.Client.Components.Common;
-using SolriNo.Client.Constants;
-using SolriNo.Client.Enums;
 using SolriNo.Client.ExternalServices.CalbelorApi;
 using SolriNo.Client.JsonSafeSerializaton;
 using SolriNo.Client.LoginAndLogout;
 using SolriNo.Client.Models;
-using SolriNo.Client.Utilities;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;

@@ -26,7 +26,7 @@ public partial class ProjectOverviewCard : ComponentBase
     [Inject]
     private NavigationManager Navigation { get; set; } = default!;
     [Inject]
-    private LoginAndLogout.IAccountService AccountService { get; set; } = default!;
+    private SolriNo.Client.LoginAndLogout.IAccountService AccountService { get; set; } = default!;
     [CascadingParameter]
     private Task<AuthenticationState>? authenticationState { get; set; }
 

@@ -1,9 +1,4 @@
 global using Calbelor.Proxy.Api;
-global using SolriNo.Client.Components.Modals;
-global using SolriNo.Client.Components.Projects;
-global using SolriNo.Client.Components.Shared;
-global using SolriNo.Client.Security;
-global using SolriNo.Client.Utilities;
 global using SolriNo.Client.ExternalServices.CalbelorApi;
 global using Microsoft.AspNetCore.Components.Forms;
 global using Microsoft.AspNetCore.Components.Routing;

@@ -73,7 +73,6 @@ using SolriNo.Client;
 	#nullable disable
 	#nullable restore
 	#line 10 "C:\Users\minetor\source\repos\calbelor_web\SolriNo.Client\_Imports.razor"
-using SolriNo.Client.Shared;
 
 #line default
 #line hidden

@@ -7,20 +7,16 @@ namespace SolriNo.Client.Components.Surveys
     using System.Linq;
     using System.Threading.Tasks;
     using SolriNo.Client.Services;
-    using SolriNo.Client.Events;
     using Calbelor.Proxy.Api;
-    using SolriNo.Client.Base;
 
     using Microsoft.AspNetCore.Components.Authorization;
     using Microsoft.AspNetCore.Components.Forms;
     using Microsoft.AspNetCore.Components.Rendering;
     using Microsoft.AspNetCore.Components.Web;
     using Microsoft.AspNetCore.Components;
-    using Microsoft.AspNetCore.Components.WebAssembly.Authentication;
     using Microsoft.Extensions.Localization;
     using MudBlazor;
     using MudBlazor.Utilities;
-    using SolriNo.Client.Components.Account;
     using SolriNo.Client.Components.Common;
     using Microsoft.JSInterop;
     /// <summary>
