@@ -1,0 +1,93 @@
+using Microsoft.Playwright;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SolriNo.Tests.E2E;
+
+/// <summary>
+/// The program as its start runs it: the stand-in services, then the server pointed at them, and
+/// Debian's Chromium driven by Playwright.
+/// </summary>
+public sealed class AppFixture : IAsyncLifetime
+{
+    private IPlaywright? _playwright;
+    private readonly List<AppHost> _servers = [];
+
+    public AppHost Services { get; private set; } = null!;
+    public AppHost Server { get; private set; } = null!;
+    public IBrowser Browser { get; private set; } = null!;
+    public string BaseUrl => Server.Url;
+
+    public async Task InitializeAsync()
+    {
+        Services = await AppHost.StartAsync("stubs/Services", "Services.dll", "/api/v1/Projects");
+        Server = await StartServerAsync();
+        _playwright = await Playwright.CreateAsync();
+        Browser = await _playwright.Chromium.LaunchAsync(new()
+        {
+            ExecutablePath = "/usr/bin/chromium",
+            Headless = true,
+            Args = ["--no-sandbox", "--disable-gpu", "--disable-background-networking", "--disable-component-update", "--disable-sync", "--no-first-run"],
+        });
+    }
+
+    /// <summary>
+    /// Starts a server on the stand-in services; a test may start its own with other settings.
+    /// </summary>
+    public async Task<AppHost> StartServerAsync(Dictionary<string, string>? settings = null, string environment = "Production")
+    {
+        var all = new Dictionary<string, string>
+        {
+            ["CalbelorApi:BaseUrl"] = Services.Url,
+            ["Segment:BaseUrl"] = Services.Url,
+            ["Plaid:LinkScriptUrl"] = Services.Url + "/plaid/link-initialize.js",
+        };
+        foreach (var (key, value) in settings ?? []) all[key] = value;
+        var server = await AppHost.StartAsync("server", "SolriNo.dll", "/PublicConfiguration", all, environment);
+        _servers.Add(server);
+        return server;
+    }
+
+    /// <summary>
+    /// A fresh browser context (its own cookies and storage) with a page on it.
+    /// </summary>
+    public async Task<IPage> NewPageAsync(string? baseUrl = null)
+    {
+        var context = await Browser.NewContextAsync(new() { BaseURL = baseUrl ?? BaseUrl });
+        context.SetDefaultTimeout(30_000);
+        var page = await context.NewPageAsync();
+        page.Console += (_, m) => File.AppendAllText("/tmp/e2e-console.log", m.Type + " " + m.Text + "\n");
+        page.PageError += (_, e) => File.AppendAllText("/tmp/e2e-console.log", "PAGEERROR " + e + "\n");
+        return page;
+    }
+
+    /// <summary>
+    /// Signs in through the sign-in stand-in's form, as a user does from "Login".
+    /// </summary>
+    public static async Task SignInAsync(IPage page, string userId, string nickname, bool emailVerified = true, string redirect = "/")
+    {
+        await page.GotoAsync("/Account/Login?redirectUri=" + Uri.EscapeDataString(redirect));
+        await page.FillAsync("input[name=userId]", userId);
+        await page.FillAsync("input[name=email]", nickname.ToLowerInvariant() + "@example.test");
+        await page.FillAsync("input[name=nickname]", nickname);
+        await page.SetCheckedAsync("input[name=emailVerified]", emailVerified);
+        await page.ClickAsync("button[type=submit]");
+        await page.WaitForURLAsync(url => !url.Contains("/signin"));
+    }
+
+    public static string NewUserId() => "auth0|" + Guid.NewGuid().ToString("N")[..24];
+
+    public async Task DisposeAsync()
+    {
+        if (Browser is not null) await Browser.CloseAsync();
+        _playwright?.Dispose();
+        foreach (var server in _servers) await server.DisposeAsync();
+        if (Services is not null) await Services.DisposeAsync();
+    }
+}
+
+[CollectionDefinition(Name)]
+public class AppCollection : ICollectionFixture<AppFixture>
+{
+    public const string Name = "app";
+}
