@@ -92,8 +92,9 @@ public class Portfolio : ComponentBase
         }
 
         // The default range is the last 12 months in UTC, so a first load now gives a start date
-        // one year earlier.
-        await GetPortfolioOverview(DateTime.UtcNow.AddMonths(-12));
+        // one year earlier. Signed out, the API answers 401, so nothing is asked.
+        if (authenticationState.IsUserAuthenticated())
+            await GetPortfolioOverview(DateTime.UtcNow.AddMonths(-12));
     }
 
     /// <summary>
