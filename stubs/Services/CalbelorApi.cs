@@ -400,17 +400,21 @@ public static class CalbelorApi
         }));
     }
 
-    // StartDate comes as DateTime.ToString() in the sender's culture; try a few cultures, else 12 months ago.
+    // StartDate comes as DateTime.ToString() in the sender's culture; try a few cultures, first in the exact
+    // format that ToString() writes (so "05.03.2024" is 5 March, not May 3), then leniently; else 12 months ago.
     static readonly string[] Cultures = ["", "en-US", "en-GB", "de-DE", "fr-FR", "es-ES", "nl-NL", "pt-BR", "ja-JP", "zh-CN"];
     public static DateTime ParseStart(string? s)
     {
         if (!string.IsNullOrWhiteSpace(s))
-            foreach (var name in Cultures)
-            {
-                CultureInfo culture;
-                try { culture = CultureInfo.GetCultureInfo(name); } catch (CultureNotFoundException) { continue; }
-                if (DateTime.TryParse(s, culture, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal, out var d)) return d;
-            }
+            foreach (var exact in new[] { true, false })
+                foreach (var name in Cultures)
+                {
+                    CultureInfo culture;
+                    try { culture = CultureInfo.GetCultureInfo(name); } catch (CultureNotFoundException) { continue; }
+                    const DateTimeStyles styles = DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal;
+                    if (exact ? DateTime.TryParseExact(s, culture.DateTimeFormat.GetAllDateTimePatterns('G'), culture, styles, out var d)
+                              : DateTime.TryParse(s, culture, styles, out d)) return d;
+                }
         return DateTime.UtcNow.AddMonths(-12);
     }
 }
