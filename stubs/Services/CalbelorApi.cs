@@ -108,6 +108,7 @@ public static class CalbelorApi
         {
             if (string.IsNullOrWhiteSpace(r.FirstName)) return Bad("First name is required");
             if (string.IsNullOrWhiteSpace(r.LastName)) return Bad("Last name is required");
+            if (r.Address != null && !Store.States.Contains(r.Address.State ?? "")) return Bad($"State '{r.Address.State}' is not a valid US state abbreviation");
             u.FirstName = r.FirstName.Trim();
             u.LastName = r.LastName.Trim();
             if (r.Phone != null) u.Phone = r.Phone;

@@ -33,6 +33,9 @@ namespace SolriNo.Client.Components.Pages
         [Inject]
         private IUserService UserService { get; set; }
 
+        [Inject]
+        private IStatesService StatesService { get; set; }
+
         private Investor Investor { get; set; } = new();
         /// <summary>
         /// Starts as a record of nulls rather than null, so the cascaded UserResponse is never null
@@ -92,7 +95,8 @@ namespace SolriNo.Client.Components.Pages
                 Investor.AddressLine1 = UserInfo.Profile?.Address?.Address1;
                 Investor.AddresLine2 = UserInfo.Profile?.Address?.Address2;
                 Investor.City = UserInfo.Profile?.Address?.City;
-                Investor.State = UserInfo.Profile?.Address?.State;
+                // The API keeps the state's abbreviation; the form's select holds its name.
+                Investor.State = StatesService.GetStates().FirstOrDefault(s => s.Abbreviation == UserInfo.Profile?.Address?.State)?.Name ?? UserInfo.Profile?.Address?.State;
                 Investor.ZipCode = UserInfo.Profile?.Address?.Zip;
                 // The country is always set to this fixed value, whatever the address says.
                 Investor.Country = "United States";

@@ -32,6 +32,7 @@ public class AccountSettings : ComponentBase
     private bool canChangePassword = false;
 
     [Inject] IUserService UserService { get; set; }
+    [Inject] IStatesService StatesService { get; set; }
 
     /// <summary>
     /// The panel is drawn in code rather than markup; sequence numbers are fixed per call site so
@@ -255,7 +256,7 @@ public class AccountSettings : ComponentBase
             Address1 = Investor.AddressLine1,
             Address2 = Investor?.AddresLine2,
             City = Investor?.City,
-            State = Investor?.State,
+            State = StatesService.GetStates().FirstOrDefault(s => s.Name == Investor?.State)?.Abbreviation ?? Investor?.State,
             Zip = Investor?.ZipCode
         };
         Calbelor.Proxy.Api.UpdateProfileRequest request = new(default, default, default, default, default)
