@@ -99,8 +99,8 @@ public class FundingAccount : ComponentBase
         // tell parent component that the funding account has been updated
         await OnUpdatingFundingAccount.InvokeAsync();
         StateHasChanged();
-        // analytics success or fail
-        if (UserInfo?.FundingAccount == null)
+        // analytics success or fail: the reloaded user holds an account after a successful link
+        if (UserInfo?.FundingAccount != null)
         {
             SegmentService.RecordScreenView("Plaid Link Succeeded");
         }
