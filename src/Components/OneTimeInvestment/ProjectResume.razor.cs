@@ -207,12 +207,6 @@ namespace SolriNo.Client.Components.OneTimeInvestment
             // reuses it on every click.
             token = await SpareChangeService.GetPlaidToken();
             
-            SegmentService.RecordScreenViewWithProjectContext(
-                "Investment, One Time Checklist", 
-                Project?.Id, 
-                Project?.Name
-            );
-            
             if (authenticationState.IsUserAuthenticated())
             {
                 // With no ProjectId, Project stays null and the card keeps showing the skeleton.
@@ -239,6 +233,12 @@ namespace SolriNo.Client.Components.OneTimeInvestment
                     projects = null;
                 }
             }
+
+            SegmentService.RecordScreenViewWithProjectContext(
+                "Investment, One Time Checklist", 
+                Project?.Id, 
+                Project?.Name
+            );
        
         }
 
