@@ -23,6 +23,8 @@ public sealed class AppFixture : IAsyncLifetime
         Services = await AppHost.StartAsync("stubs/Services", "Services.dll", "/api/v1/Projects");
         Server = await StartServerAsync();
         _playwright = await Playwright.CreateAsync();
+        // WebAssembly takes a while to start on a busy machine; assertions wait as long as actions.
+        Assertions.SetDefaultExpectTimeout(30_000);
         Browser = await _playwright.Chromium.LaunchAsync(new()
         {
             ExecutablePath = "/usr/bin/chromium",
