@@ -145,9 +145,11 @@ namespace SolriNo.Client.Components
                         Zip = Investor.ZipCode,
                         PhoneNumber = Investor.PhoneNumber!,
                         SocialSecurityNumber = Investor.SocialSecurityNumber!,
-                        NetWorth = (Investor.NetWorth ?? 0).ToString(),
-                        Income = (Investor.AnualIncome ?? 0).ToString(),
-                        CrowdfundingSpend = (Investor.CrownFundingSpend ?? 0).ToString(),
+                        // Whole dollars, as the fields show them (N0); a fraction would fail the
+                        // service's long parse and be sent as null.
+                        NetWorth = (Investor.NetWorth ?? 0).ToString("0"),
+                        Income = (Investor.AnualIncome ?? 0).ToString("0"),
+                        CrowdfundingSpend = (Investor.CrownFundingSpend ?? 0).ToString("0"),
                         State = state
                     };
 

@@ -4,6 +4,7 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;
 using MudBlazor;
+using System.Linq.Expressions;
 
 namespace SolriNo.Client.Components.Onboarding;
 
@@ -94,13 +95,13 @@ public class BasicInformation : ComponentBase
         grid.OpenComponent<MudItem>(0);
         grid.AddComponentParameter(1, "xs", 12);
         grid.AddAttribute(2, "ChildContent", (RenderFragment)(item =>
-            RenderNameField(item, "First Name(s)", Investor.Name, value => Investor.Name = value)));
+            RenderNameField(item, "First Name(s)", Investor.Name, value => Investor.Name = value, () => Investor.Name)));
         grid.CloseComponent();
 
         grid.OpenComponent<MudItem>(3);
         grid.AddComponentParameter(4, "xs", 12);
         grid.AddAttribute(5, "ChildContent", (RenderFragment)(item =>
-            RenderNameField(item, "Last Name(s)", Investor.LastName, value => Investor.LastName = value)));
+            RenderNameField(item, "Last Name(s)", Investor.LastName, value => Investor.LastName = value, () => Investor.LastName)));
         grid.CloseComponent();
 
         // The birthday block is omitted entirely when HasBirthDate is false, so its required rule
@@ -134,7 +135,7 @@ public class BasicInformation : ComponentBase
         builder.CloseComponent();
     }
 
-    private void RenderNameField(RenderTreeBuilder builder, string title, string value, Action<string> setValue)
+    private void RenderNameField(RenderTreeBuilder builder, string title, string value, Action<string> setValue, Expression<Func<string>> field)
     {
         RenderSectionTitle(builder, title);
 
@@ -156,6 +157,8 @@ public class BasicInformation : ComponentBase
         // The setter writes straight into the cascaded investor, so the typed name lives on the
         // shared model, not in this component.
         builder.AddComponentParameter(19, "ValueChanged", EventCallback.Factory.Create<string>(this, setValue));
+        // For names the property, so the form's InvestorValidator checks this field too.
+        builder.AddComponentParameter(20, "For", field);
         builder.CloseComponent();
     }
 
@@ -178,6 +181,7 @@ public class BasicInformation : ComponentBase
         builder.AddComponentParameter(18, "Value", Investor.BirthDate);
         builder.AddComponentParameter(19, "ValueChanged",
             EventCallback.Factory.Create<DateTime?>(this, value => Investor.BirthDate = value));
+        builder.AddComponentParameter(20, "For", (Expression<Func<DateTime?>>)(() => Investor.BirthDate));
         builder.CloseComponent();
     }
 
