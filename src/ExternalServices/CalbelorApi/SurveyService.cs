@@ -12,7 +12,8 @@ namespace SolriNo.Client.ExternalServices.CalbelorApi
         private readonly HttpClient _httpClient = httpClient;
 
         /// <summary>
-        /// The page is sent as screenName. Returns null when the safe read yields nothing.
+        /// The page is sent as screenName. Returns null when the safe read yields nothing or fails
+        /// (for example a 204 when the user has already answered).
         /// </summary>
         public async Task<Survey?> GetSurveysAsync(string page)
         {
@@ -22,9 +23,14 @@ namespace SolriNo.Client.ExternalServices.CalbelorApi
 
             string url = FullPathAndQuery("Survey/GetSurveyForUser", queryString);
 
-            var surveys = await _httpClient.GetFromJsonSafeAsync<Survey>(url);
-
-            return surveys ?? null;
+            try
+            {
+                return await _httpClient.GetFromJsonSafeAsync<Survey>(url);
+            }
+            catch (Exception)
+            {
+                return null;
+            }
         }
 
         /// <summary>
