@@ -104,11 +104,11 @@ public partial class ProjectOverviewCard : ComponentBase
         {
             var userInfo = await UserService.GetUserInfo();
 
-            // LoginRedirect does not return here, so a null userInfo continues into the
-            // email-verification branch below.
+            // Without the user's info there is nothing to check, so the user signs in again.
             if (userInfo == null)
             {
                 await AccountService.LoginRedirect("/");
+                return;
             }
             // Unverified users stop here before any status check, so neither the invest nor the
             // onboarding page opens for them.
