@@ -16,7 +16,9 @@ await builder.AddPublicConfigurationAsync();
 builder.AddAuthenticatedState();
 builder.AddLoginAndLogoutServices();
 builder.AddExternalAPIs();
-builder.Services.AddMudServices();
+// Providers move between the page's instances of MudInteractiveProviders; a page that arrives
+// prerendered still shows its static copy until it runs, which is no duplicate.
+builder.Services.AddMudServices(options => options.PopoverOptions.ThrowOnDuplicateProvider = false);
 
 builder.Services.AddMemoryCache();
 builder.Services.AddSingleton<ApplicationStore>();

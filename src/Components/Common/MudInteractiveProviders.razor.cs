@@ -16,11 +16,18 @@ public class MudInteractiveProviders : ComponentBase, IDisposable
     [Inject]
     private MudInteractiveProvidersService Service { get; set; } = null!;
 
+    private bool providersAdded;
+
+    protected override void OnInitialized() => Service.ProvidersRemoved += OnProvidersRemoved;
+
+    private void OnProvidersRemoved() => InvokeAsync(StateHasChanged);
+
     protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
         // The service decides whether to render. This lets several instances on one page avoid
         // adding duplicate provider hosts.
-        if (Service.ShouldAddProviders())
+        providersAdded = providersAdded || Service.ShouldAddProviders();
+        if (providersAdded)
         {
             builder.OpenElement(0, "div");
             builder.AddAttribute(1, "class", "mud-blazor-providers");
@@ -40,10 +47,12 @@ public class MudInteractiveProviders : ComponentBase, IDisposable
 
     /// <summary>
     /// Tells the service these providers are gone, so another instance can render them afterwards.
+    /// An instance that rendered none leaves the flag alone.
     /// </summary>
     public void Dispose()
     {
-        Service.SetProvidersAsRemoved();
+        Service.ProvidersRemoved -= OnProvidersRemoved;
+        if (providersAdded) Service.SetProvidersAsRemoved();
     }
 
     private sealed class WebAssemblyWithoutPrerenderAttribute : RenderModeAttribute

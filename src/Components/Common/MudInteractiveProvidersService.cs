@@ -26,11 +26,17 @@ namespace SolriNo.Client.Components.Common
         }
 
         /// <summary>
+        /// Raised when the providers are gone, so that an instance still on the page can render them.
+        /// </summary>
+        public event Action? ProvidersRemoved;
+
+        /// <summary>
         /// After this, the next ShouldAddProviders call returns true again.
         /// </summary>
         public void SetProvidersAsRemoved()
         {
             _alreadyAdded = false;
+            ProvidersRemoved?.Invoke();
         }
     }
 }
