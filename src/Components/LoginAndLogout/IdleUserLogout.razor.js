@@ -54,6 +54,7 @@ export function startIdleTimerForLoggedInUserJS(milliseconds) {
 export function warningDialogCanceledJS() {
     warningShown = false;
     lastActivity = Date.now();
+    channel?.postMessage('activity');
 }
 
 export function completeDialogCanceledJS() {
