@@ -65,6 +65,8 @@ public class ExploreTests(AppFixture app)
         var main = page.Locator("main");
         await Expect(main).ToContainTextAsync(Near("Members", community.GetProperty("communityMembers").GetDouble().ToString(CultureInfo.InvariantCulture)));
         await Expect(main).ToContainTextAsync(Near("Projects", "3", "Amount Raised", "$" + community.GetProperty("moneyRaised").GetDouble().ToString("N0", CultureInfo.InvariantCulture)));
+        // Open projects first, then funded ones.
+        Assert.Equal(["Sunfield Community Solar", "Ridgeline Wind Farm", "Cedar Creek Micro-Hydro"], await page.Locator(".mud-card h4").AllInnerTextsAsync());
         var sun = Card(page, "Sunfield Community Solar");
         await Expect(sun).ToContainTextAsync(new Regex(@"Available for \d+ more days"));
         await Expect(sun.GetByRole(AriaRole.Button, new() { Name = "Invest", Exact = true })).ToBeEnabledAsync();

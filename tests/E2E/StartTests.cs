@@ -7,21 +7,6 @@ namespace SolriNo.Tests.E2E;
 public class StartTests(AppFixture app)
 {
     [Fact]
-    public async Task Home_signed_out_shows_the_figures_and_one_card_per_project_open_first()
-    {
-        var page = await app.NewPageAsync();
-        await page.GotoAsync("/");
-
-        await Expect(page.GetByText("Amount Raised")).ToBeVisibleAsync();
-        await Expect(page.GetByText("$417,500")).ToBeVisibleAsync();
-        var names = await page.Locator(".mud-card").AllInnerTextsAsync();
-        Assert.Equal(3, names.Count);
-        Assert.Contains("Sunfield Community Solar", names[0]);
-        Assert.Contains("Ridgeline Wind Farm", names[1]);
-        Assert.Contains("Cedar Creek Micro-Hydro", names[2]);
-    }
-
-    [Fact]
     public async Task Login_leads_through_the_sign_in_form_back_home_and_logout_signs_out()
     {
         var page = await app.NewPageAsync();
