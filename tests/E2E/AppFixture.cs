@@ -58,8 +58,6 @@ public sealed class AppFixture : IAsyncLifetime
         var context = await Browser.NewContextAsync(new() { BaseURL = baseUrl ?? BaseUrl });
         context.SetDefaultTimeout(30_000);
         var page = await context.NewPageAsync();
-        page.Console += (_, m) => File.AppendAllText("/tmp/e2e-console.log", m.Type + " " + m.Text + "\n");
-        page.PageError += (_, e) => File.AppendAllText("/tmp/e2e-console.log", "PAGEERROR " + e + "\n");
         return page;
     }
 
