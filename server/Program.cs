@@ -6,16 +6,11 @@ using Microsoft.AspNetCore.Components.Server;
 using MudBlazor.Services;
 using SignIn;
 using SolriNo;
-using SolriNo.Client.Common.Services;
-using SolriNo.Client.Components.Common;
+using SolriNo.Client;
 using SolriNo.Client.Configuration;
 using SolriNo.Client.ExternalServices.CalbelorApi;
 using SolriNo.Client.ExternalServices.SegmentApi;
 using SolriNo.Client.LoginAndLogout;
-using SolriNo.Client.Services.Api;
-using SolriNo.Client.Store;
-using SolriNo.Client.Validators;
-using BlazorApplicationInsights;
 using App = SolriNo.Components.App;
 
 var builder = WebApplication.CreateBuilder(args);
@@ -59,13 +54,7 @@ builder.Services.AddHttpClient<ISegmentAnalyticsHttpClient, SegmentAnalyticsHttp
 builder.Services.AddScoped<ISegmentCDPService, SegmentCDPService>();
 builder.Services.AddHttpClient<IAccountService, AccountService>();
 builder.Services.AddMudServices();
-builder.Services.AddMemoryCache();
-builder.Services.AddSingleton<ApplicationStore>();
-builder.Services.AddSingleton<IStatesService, StatesService>();
-builder.Services.AddSingleton<InvestorValidator>();
-builder.Services.AddScoped<PlaidInteractionService>();
-builder.Services.AddScoped<MudInteractiveProvidersService>();
-builder.Services.AddBlazorApplicationInsights();
+builder.Services.AddOwnServices();
 builder.Services.AddHttpClient("proxy").ConfigurePrimaryHttpMessageHandler(() => new HttpClientHandler { AllowAutoRedirect = false });
 
 var app = builder.Build();
