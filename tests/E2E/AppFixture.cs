@@ -1,4 +1,9 @@
+using System.Buffers.Text;
+using System.Net.Http.Headers;
+using System.Net.Http.Json;
+using System.Text.Json;
 using Microsoft.Playwright;
+using SignIn;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -73,6 +78,45 @@ public sealed class AppFixture : IAsyncLifetime
         await page.SetCheckedAsync("input[name=emailVerified]", emailVerified);
         await page.ClickAsync("button[type=submit]");
         await page.WaitForURLAsync(url => !url.Contains("/signin"));
+    }
+
+    /// <summary>
+    /// The API stand-in called as the user, with the access token the sign-in stand-in issues.
+    /// </summary>
+    public HttpClient Api(string userId, string nickname, string? email = null)
+    {
+        var api = new HttpClient { BaseAddress = new Uri(Services.Url + "/api/v1/") };
+        api.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer",
+            SignInStandIn.AccessToken(userId, email ?? nickname.ToLowerInvariant() + "@example.test", nickname, emailVerified: true));
+        return api;
+    }
+
+    /// <summary>
+    /// A fresh user onboarded through the API stand-in (1 Main St, Fresno, CA; net worth 100,000, income
+    /// 50,000), then approved by an ID image unless told not to, with a client that calls the API as that user.
+    /// </summary>
+    public async Task<(string Id, HttpClient Api)> OnboardedUserAsync(string nickname, string firstName, bool approved = true)
+    {
+        var id = NewUserId();
+        var api = Api(id, nickname);
+        (await api.PostAsJsonAsync("NorthCapital/OnboardIndividual", new
+        {
+            addressLine1 = "1 Main St", city = "Fresno", state = "CA", zip = "93650", firstName, lastName = "Lee",
+            dateOfBirth = "03-05-1990", phone = 5551234567L, socialSecurityNumber = "123-45-6789", netWorth = 100000, annualIncome = 50000, crowdfundingSpend = 0,
+        })).EnsureSuccessStatusCode();
+        if (approved)
+            (await api.PostAsJsonAsync("NorthCapital/IDVerification", new { idPhoto = new byte[] { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A } })).EnsureSuccessStatusCode();
+        return (id, api);
+    }
+
+    /// <summary>
+    /// Links a funding account as the Plaid Link stand-in does: a public token made from a link token.
+    /// </summary>
+    public static async Task LinkAccountAsync(HttpClient api, string account)
+    {
+        var linkToken = await api.GetStringAsync("Plaid/LinkToken");
+        var publicToken = "public-sandbox-" + Base64Url.EncodeToString(JsonSerializer.SerializeToUtf8Bytes(new { linkToken, account }));
+        (await api.PostAsJsonAsync("NorthCapital/LinkAnExternalAccount", new { publicToken })).EnsureSuccessStatusCode();
     }
 
     public static string NewUserId() => "auth0|" + Guid.NewGuid().ToString("N")[..24];

@@ -1,5 +1,4 @@
 using System.Globalization;
-using System.Net.Http.Headers;
 using System.Net.Http.Json;
 using System.Text.RegularExpressions;
 using System.Text.Json;
@@ -41,18 +40,10 @@ public class ExploreTests(AppFixture app)
         await form.Page.Locator(".mud-popover-open .mud-list-item", new() { HasText = affiliation }).ClickAsync();
     }
 
-    // The API stand-in reads the user from a bearer token shaped like the sign-in stand-in's.
     private async Task<JsonElement> ApiAsync(string path, string? userId = null, string nickname = "")
     {
-        using var http = new HttpClient();
-        if (userId != null)
-        {
-            var token = Convert.ToBase64String(JsonSerializer.SerializeToUtf8Bytes(new Dictionary<string, object>
-                { ["sub"] = userId, ["email"] = nickname + "@example.test", ["nickname"] = nickname, ["email_verified"] = true }))
-                .TrimEnd('=').Replace('+', '-').Replace('/', '_');
-            http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-        }
-        return await http.GetFromJsonAsync<JsonElement>(app.Services.Url + "/api/v1/" + path);
+        using var http = userId == null ? new HttpClient { BaseAddress = new Uri(app.Services.Url + "/api/v1/") } : app.Api(userId, nickname);
+        return await http.GetFromJsonAsync<JsonElement>(path);
     }
 
     [Fact]

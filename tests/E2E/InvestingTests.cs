@@ -1,6 +1,4 @@
-using System.Buffers.Text;
 using System.Globalization;
-using System.Net.Http.Headers;
 using System.Net.Http.Json;
 using System.Text.Json;
 using System.Text.RegularExpressions;
@@ -15,32 +13,10 @@ public class InvestingTests(AppFixture app)
 {
     private const string Sunfield = "sunfield-solar";
 
-    // A fresh user brought to "Approved for Investing" through the API stand-in (onboarding, then an ID
-    // image), with a client that calls the API as that user.
-    private async Task<(string Id, HttpClient Api)> ApprovedUserAsync(string nickname, string firstName = "Ana")
-    {
-        var id = AppFixture.NewUserId();
-        var token = Base64Url.EncodeToString(JsonSerializer.SerializeToUtf8Bytes(
-            new { sub = id, email = nickname + "@example.test", nickname, email_verified = true }));
-        var api = new HttpClient { BaseAddress = new Uri(app.Services.Url + "/api/v1/") };
-        api.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-        (await api.PostAsJsonAsync("NorthCapital/OnboardIndividual", new
-        {
-            addressLine1 = "1 Main St", city = "Fresno", state = "CA", zip = "93650", firstName, lastName = "Lopez",
-            dateOfBirth = "03-05-1990", phone = 5551234567, socialSecurityNumber = "123-45-6789", netWorth = 100000, annualIncome = 50000,
-        })).EnsureSuccessStatusCode();
-        (await api.PostAsJsonAsync("NorthCapital/IDVerification", new { idPhoto = new byte[] { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A, 1 } }))
-            .EnsureSuccessStatusCode();
-        return (id, api);
-    }
-
-    // Links a funding account as the Plaid Link stand-in would: a public token made from a link token.
-    private static async Task LinkAccountAsync(HttpClient api, string account)
-    {
-        var linkToken = await api.GetStringAsync("Plaid/LinkToken");
-        var publicToken = "public-sandbox-" + Base64Url.EncodeToString(JsonSerializer.SerializeToUtf8Bytes(new { linkToken, account }));
-        (await api.PostAsJsonAsync("NorthCapital/LinkAnExternalAccount", new { publicToken })).EnsureSuccessStatusCode();
-    }
+    // A fresh user brought to "Approved for Investing" through the API stand-in, with a client that
+    // calls the API as that user.
+    private Task<(string Id, HttpClient Api)> ApprovedUserAsync(string nickname, string firstName = "Ana") =>
+        app.OnboardedUserAsync(nickname, firstName);
 
     private static async Task<JsonElement> SunfieldAsync(HttpClient api) =>
         (await api.GetFromJsonAsync<JsonElement>("Projects")).GetProperty("results").EnumerateArray().Single(p => p.GetProperty("id").GetString() == Sunfield);
@@ -89,7 +65,7 @@ public class InvestingTests(AppFixture app)
     public async Task Amount_step_asks_the_minimum_terms_state_the_limit_and_confirm_invests_or_shows_a_refusal()
     {
         var (id, api) = await ApprovedUserAsync("amt");
-        await LinkAccountAsync(api, "11114321");
+        await AppFixture.LinkAccountAsync(api, "11114321");
         var page = await app.NewPageAsync();
         await AppFixture.SignInAsync(page, id, "amt", redirect: "/invest/amount/" + Sunfield);
 
@@ -122,7 +98,7 @@ public class InvestingTests(AppFixture app)
     public async Task Completed_welcomes_by_first_name_and_the_investment_shows_at_home_on_the_card_in_investments_and_portfolio()
     {
         var (id, api) = await ApprovedUserAsync("com", "Bo");
-        await LinkAccountAsync(api, "22223333");
+        await AppFixture.LinkAccountAsync(api, "22223333");
         var page = await app.NewPageAsync();
         await AppFixture.SignInAsync(page, id, "com");
         await Button(page, "Explore Calbelor").ClickAsync();

@@ -1,4 +1,3 @@
-using System.Net.Http.Headers;
 using System.Net.Http.Json;
 using System.Text;
 using System.Text.Json;
@@ -17,12 +16,9 @@ public class OnboardingTests(AppFixture app)
     // Calls the API stand-in as the user, with the bearer token the sign-in stand-in would issue.
     private async Task<(int Status, string Body)> Api(string userId, HttpMethod method, string path, object? body = null)
     {
-        using var http = new HttpClient();
-        var token = Convert.ToBase64String(Encoding.UTF8.GetBytes(JsonSerializer.Serialize(new { sub = userId, email_verified = true })))
-            .TrimEnd('=').Replace('+', '-').Replace('/', '_');
-        var request = new HttpRequestMessage(method, $"{app.Services.Url}/api/v1/{path}")
+        using var http = app.Api(userId, "", "");
+        var request = new HttpRequestMessage(method, path)
         {
-            Headers = { Authorization = new AuthenticationHeaderValue("Bearer", token) },
             Content = body is null ? null : JsonContent.Create(body, options: JsonSerializerOptions.Web),
         };
         var response = await http.SendAsync(request);

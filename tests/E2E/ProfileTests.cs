@@ -1,5 +1,4 @@
 using System.Net.Http.Json;
-using System.Text;
 using System.Text.Json;
 using Microsoft.Playwright;
 using static Microsoft.Playwright.Assertions;
@@ -9,29 +8,11 @@ namespace SolriNo.Tests.E2E;
 [Collection(AppCollection.Name)]
 public class ProfileTests(AppFixture app)
 {
-    private static string Base64Url(string text) =>
-        Convert.ToBase64String(Encoding.UTF8.GetBytes(text)).TrimEnd('=').Replace('+', '-').Replace('/', '_');
-
-    /// <summary>The API stand-in as the user (the bearer token the sign-in stand-in issues).</summary>
-    private HttpClient Api(string userId, string nickname) => new()
-    {
-        BaseAddress = new Uri(app.Services.Url + "/api/v1/"),
-        DefaultRequestHeaders = { { "Authorization", "Bearer " + Base64Url(JsonSerializer.Serialize(new
-            { sub = userId, email = nickname.ToLowerInvariant() + "@example.test", nickname, email_verified = true })) } },
-    };
-
     /// <summary>A fresh user onboarded through the API (state CA, phone 555-123-4567), approved by an ID image unless told not to.</summary>
     private async Task<string> NewUserAsync(string nickname, bool approved = true)
     {
-        var userId = AppFixture.NewUserId();
-        using var api = Api(userId, nickname);
-        (await api.PostAsJsonAsync("NorthCapital/OnboardIndividual", new
-        {
-            firstName = nickname, lastName = "Lee", addressLine1 = "1 Main St", city = "Fresno", state = "CA", zip = "93650",
-            dateOfBirth = "01-02-1990", socialSecurityNumber = "123-45-6789", phone = 5551234567L, netWorth = 100000, annualIncome = 50000, crowdfundingSpend = 0,
-        })).EnsureSuccessStatusCode();
-        if (approved)
-            (await api.PostAsJsonAsync("NorthCapital/IDVerification", new { idPhoto = new byte[] { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A } })).EnsureSuccessStatusCode();
+        var (userId, api) = await app.OnboardedUserAsync(nickname, nickname, approved);
+        api.Dispose();
         return userId;
     }
 
@@ -88,7 +69,7 @@ public class ProfileTests(AppFixture app)
         await Expect(Field(page, "First Name(s)")).ToHaveValueAsync("Annabel");
         await Expect(Field(page, "City")).ToHaveValueAsync("Austin");
         await Expect(Field(page, "State")).ToHaveValueAsync("Texas");
-        using var api = Api(userId, "Ann");
+        using var api = app.Api(userId, "Ann");
         var profile = (await api.GetFromJsonAsync<JsonElement>("User")).GetProperty("profile");
         Assert.Equal("TX", profile.GetProperty("address").GetProperty("state").GetString());
         Assert.Equal("555-123-4567", profile.GetProperty("phone").GetString());
@@ -155,12 +136,8 @@ public class ProfileTests(AppFixture app)
     public async Task Remove_the_funding_account_leaves_the_card_without_an_account()
     {
         var userId = await NewUserAsync("Rob");
-        using (var api = Api(userId, "Rob"))
-        {
-            var linkToken = await api.GetStringAsync("Plaid/LinkToken");
-            var publicToken = "public-sandbox-" + Base64Url(JsonSerializer.Serialize(new { linkToken, account = "44442468" }));
-            (await api.PostAsJsonAsync("NorthCapital/LinkAnExternalAccount", new { publicToken })).EnsureSuccessStatusCode();
-        }
+        using (var api = app.Api(userId, "Rob"))
+            await AppFixture.LinkAccountAsync(api, "44442468");
         var page = await OpenProfileAsync(userId, "Rob");
         await page.GetByText("Funding Account", new() { Exact = true }).ClickAsync();
         await Expect(page.GetByText("xxxx xxxx xxxx 2468")).ToBeVisibleAsync();
@@ -178,7 +155,7 @@ public class ProfileTests(AppFixture app)
         var page = await OpenProfileAsync(owner, "Olga");
         await page.Locator(".mud-tab", new() { HasText = "Invite and Earn $10" }).ClickAsync();
         await Expect(page.GetByText("When you Refer a Friend, You Both Earn $10!")).ToBeVisibleAsync();
-        using var api = Api(owner, "Olga");
+        using var api = app.Api(owner, "Olga");
         var code = (await api.GetFromJsonAsync<JsonElement>("User")).GetProperty("referralCode").GetString()!;
         await Expect(page.GetByLabel("Referral Code")).ToHaveValueAsync(code);
 
