@@ -129,7 +129,7 @@ namespace SolriNo.Client.Components
                 if (form.IsValid)
                 {
                     // First throws if no state name matches Investor.State; the catch then records
-                    // the exception without showing the investor any message.
+                    // the exception and shows the investor an error message.
                     var state = StateService
                         .GetStates()
                         .First(s => s.Name == Investor.State);
@@ -169,6 +169,7 @@ namespace SolriNo.Client.Components
             }
             catch (Exception ex)
             {
+                Snackbar.Add("Could not complete onboarding: " + ex.Message + ", please try again later", Severity.Error);
                 await ApplicationInsights.TrackException(ex.GenerateTelemetryException());
                 await ApplicationInsights.Flush();
             }
