@@ -287,11 +287,10 @@ public class MyInvestmentInfoCard : ComponentBase
         TotalContributions = $"Total Investments: $ {ProjectDetail?.Distributions?.TotalContributions:N2}";
         if (ShowDistributionsSection)
         {
-            // Shown as TotalDistributions minus TotalContributions, so the figure is net of the
-            // amount invested: 1,500.00 distributed on 1,000.00 invested shows "$ 500.00". If
-            // either value is null the result is null and nothing is printed after the dollar
+            // Shown as TotalDistributions as given: 1,500.00 distributed shows "$ 1,500.00". If
+            // the value is null nothing is printed after the dollar
             // sign.
-            TotalDistributions = $"Total distributions: $ {ProjectDetail?.Distributions?.TotalDistributions - ProjectDetail?.Distributions?.TotalContributions :N2}";
+            TotalDistributions = $"Total distributions: $ {ProjectDetail?.Distributions?.TotalDistributions:N2}";
         }
 
         if (ShowCancelInvestmentSection)

@@ -158,8 +158,8 @@ public sealed class ExploreRulesTests : IAsyncLifetime
 
     public static TheoryData<bool, bool, double, string[], string[]> Figures => new()
     {
-        // Non-REAP, funding closed: the total (net of the amount invested) and the two schedules.
-        { false, true, 1500, ["Total Investments: $ 1,000.00", "Total distributions: $ 500.00", "Recent", "Upcoming", "1/15/2026", "$120.5"], ["Interest Accrued", "being prepared"] },
+        // Non-REAP, funding closed: the total distributed and the two schedules.
+        { false, true, 1500, ["Total Investments: $ 1,000.00", "Total distributions: $ 1,500.00", "Recent", "Upcoming", "1/15/2026", "$120.5"], ["Interest Accrued", "being prepared"] },
         // Non-REAP, funding still open: no total yet.
         { false, false, 1500, ["Total Investments: $ 1,000.00", "Recent", "Upcoming"], ["Total distributions", "Interest Accrued"] },
         // Non-REAP without distributions yet.
