@@ -244,6 +244,8 @@ namespace SolriNo.Client.Components.OneTimeInvestment
 
         private void Invest()
         {
+            if (Project == null)
+                return;
             Navigation.NavigateTo($"/invest/amount/{Project.Id}");
         }
 
