@@ -73,9 +73,13 @@ public class ProjectDetailPage : ComponentBase
             Project = projects?.FirstOrDefault(x => x.Id == ProjectId);
             ProjectLocation = Project?.Location ?? "";
             ProjectName = Project?.Name ?? "";
-            // From here on Project and ProjectDetail are dereferenced without a null check, so a
-            // project id absent from both lists throws here even though the lines above tolerate
-            // null.
+            if (Project == null)
+            {
+                return;
+            }
+            // From here on Project and ProjectDetail are dereferenced without a null check; a
+            // project id absent from both lists stops loading just above, so the tabs and panel
+            // render nothing.
             GoalDescription = ProjectDetail.Goal.Description;
             // PercentageFunded is a percentage, not a fraction: a goal of 50000 at 40 gives 20000.
             // A null goal or percentage yields a null amount.

@@ -149,6 +149,10 @@ public class ExploreTests(AppFixture app)
             await Expect(mine).ToContainTextAsync(text);
         await Expect(mine).Not.ToContainTextAsync("Total distributions");
         await Expect(mine.Locator(".mud-tab")).ToHaveCountAsync(0);
+
+        // A project that neither list holds leaves the page empty instead of failing it.
+        await page.GotoAsync("/project/no-such-project");
+        await Expect(page.GetByText("Alex Rivera")).ToBeVisibleAsync();
     }
 
     [Fact]
