@@ -980,12 +980,12 @@ using Calbelor.Proxy.Api;
                                         __builder7.CloseComponent();
                                         __builder7.AddMarkupContent(194, "\r\n                                ");
                                         __builder7.OpenComponent<MudBlazor.MudIconButton>(195);
-                                        // Project is read without null-conditional access here,
-                                        // unlike in the heading above.
+                                        // Project is read with null-conditional access here,
+                                        // as in the heading above.
                                         __builder7.AddComponentParameter(196, "Href", 
 #nullable restore
 #line 111 "C:\Users\minetor\source\repos\calbelor_web\SolriNo.Client\Components\ProjectDetails\ProjectAbout.razor"
-                                       Project.ProjectUpdatedLink
+                                       Project?.ProjectUpdatedLink
 
 #line default
 #line hidden
