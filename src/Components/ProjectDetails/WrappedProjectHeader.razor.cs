@@ -13,9 +13,8 @@ namespace SolriNo.Client.Components.ProjectDetails
     {
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
-            // The skeleton shows whenever there is no first media item, even if a hero image
-            // exists, so the hero image appears only once media has loaded.
-            if (ProjectDetail?.Media?.FirstOrDefault() == null)
+            // The skeleton shows only when there is neither a hero image nor a first media item.
+            if (string.IsNullOrEmpty(Project?.HeroImage) && ProjectDetail?.Media?.FirstOrDefault() == null)
             {
                 __builder.OpenComponent<global::MudBlazor.MudSkeleton>(0);
                 __builder.AddComponentParameter(1, "Style", (object)"height:100%; width: 100%;");
