@@ -16,12 +16,15 @@ namespace SolriNo.Client.ExternalServices.CalbelorApi
         }
 
         /// <summary>
-        /// Returns the response body as the token. An empty body is normalised to an empty string.
+        /// Returns the response body as the token, or an empty string when the request fails. An empty body is normalised to an empty string.
         /// </summary>
         public async Task<string> GetPlaidToken()
         {
             string requestUri = FullPathAndQuery("Plaid/LinkToken");
             var response = await _httpClient.GetAsync(requestUri);
+
+            if (!response.IsSuccessStatusCode)
+                return String.Empty;
 
             var linkToken = await response.Content.ReadAsStringAsync();
 
