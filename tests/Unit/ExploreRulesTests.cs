@@ -50,7 +50,7 @@ public sealed class ExploreRulesTests : IAsyncLifetime
     private sealed class NoSegment : ISegmentAnalyticsHttpClient
     {
         public Task IdentifyAsync() => Task.CompletedTask;
-        public Task TrackAsync(string @event) => Task.CompletedTask;
+        public Task TrackAsync(string @event, Dictionary<string, object>? properties = null) => Task.CompletedTask;
         public Task ScreenAsync(string name, Dictionary<string, object> additionalProperties) => Task.CompletedTask;
     }
 

@@ -10,7 +10,7 @@ public class SegmentCDPServiceTests
         public ConcurrentQueue<(string Name, Dictionary<string, object> Properties)> Screens { get; } = new();
         public ConcurrentQueue<string> Tracks { get; } = new();
         public Task IdentifyAsync() => Task.CompletedTask;
-        public Task TrackAsync(string @event) { Tracks.Enqueue(@event); return Task.CompletedTask; }
+        public Task TrackAsync(string @event, Dictionary<string, object>? properties = null) { Tracks.Enqueue(@event); return Task.CompletedTask; }
         public Task ScreenAsync(string name, Dictionary<string, object> properties) { Screens.Enqueue((name, properties)); return Task.CompletedTask; }
     }
 

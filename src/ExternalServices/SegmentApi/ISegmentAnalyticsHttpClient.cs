@@ -6,6 +6,6 @@ public interface ISegmentAnalyticsHttpClient
     /// <summary>
     /// Named with @ because event is a C# keyword.
     /// </summary>
-    Task TrackAsync(string @event);
+    Task TrackAsync(string @event, Dictionary<string, object>? properties = null);
     Task ScreenAsync(string name, Dictionary<string, object> additionalProperties);
 }

@@ -26,11 +26,12 @@ public class SegmentAnalyticsHttpClient : ISegmentAnalyticsHttpClient
         await _httpClient.PostAsJsonSafeAsync("identify", request);
     }
 
-    public async Task TrackAsync(string @event)
+    public async Task TrackAsync(string @event, Dictionary<string, object>? properties = null)
     {
         var request = new SegmentTrackRequest
         {
             @event = @event,
+            properties = properties,
             timestamp = DateTime.UtcNow,
         };
 

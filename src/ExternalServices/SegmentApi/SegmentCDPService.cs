@@ -28,11 +28,11 @@ public class SegmentCDPService : ISegmentCDPService
     }
 
     /// <summary>
-    /// Only the event name is sent, and additionalProperties is not forwarded.
+    /// The event name is sent together with additionalProperties.
     /// </summary>
     public void RecordAppEvent(string eventName, Dictionary<string, object>? additionalProperties = null)
     {
-        FireAndForget(() => _segmentHttpClient.TrackAsync(eventName));
+        FireAndForget(() => _segmentHttpClient.TrackAsync(eventName, additionalProperties));
     }
 
     public void RecordAppEventWithKeyValue(string eventName, string key, object value)
