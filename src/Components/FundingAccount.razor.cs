@@ -103,14 +103,12 @@ public class FundingAccount : ComponentBase
         if (UserInfo?.FundingAccount != null)
         {
             SegmentService.RecordScreenView("Plaid Link Succeeded");
+            SnackBar.Add("Account Successfully Linked", Severity.Success);
         }
         else
         {
             SegmentService.RecordScreenView("Plaid Link Failed");
         }
-
-        // This message is shown on both branches.
-        SnackBar.Add("Account Successfully Linked", Severity.Success);
     }
 
     /// <summary>

@@ -148,5 +148,6 @@ public class ProfileRulesTests : IAsyncLifetime
         Assert.Equal(screen, _screens.Names.Last());
         Assert.Equal(after is null ? "Set up account" : "Change Account", funding.Find("button").TextContent.Trim());
         Assert.Equal(after is not null, funding.Markup.Contains($"xxxx xxxx xxxx {after}"));
+        Assert.Equal(after is not null, _ctx.Services.GetRequiredService<ISnackbar>().ShownSnackbars.Any(s => s.Message == "Account Successfully Linked"));
     }
 }
