@@ -148,14 +148,14 @@ public class SegmentCDPService : ISegmentCDPService
     }
     private Dictionary<string,object> GetPropertiesWithDeviceInfo()
     {
-        var stuff = new Dictionary<string, object>
+        var properties = new Dictionary<string, object>
         {
             { "Platform", GetPlatform() },
             { "DeviceModel", "Computer" },
             { "DeviceManufacturer","N/A" },
             { "AppVersion", GetCurrentVersionCode() },
         };
-        return stuff;
+        return properties;
     }
     private string GetPlatform()
     {
