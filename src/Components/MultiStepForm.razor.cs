@@ -63,7 +63,7 @@ namespace SolriNo.Client.Components
                 var buffer = new byte[fileStream.Size];
                 // The read is capped at 10,000,000 bytes; a larger file makes OpenReadStream
                 // throw, which lands in the catch below and shows the error snackbar.
-                await using var stream = fileStream.OpenReadStream(10000000L);
+                await using var stream = fileStream.OpenReadStream(Constants.MAX_FILE_SIZE);
                 var totalRead = 0;
                 // ReadAsync may return fewer bytes than asked, so reading loops until the buffer
                 // is full; a zero read ends early and leaves the rest of the buffer as zeros.

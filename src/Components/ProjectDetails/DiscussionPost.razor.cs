@@ -91,7 +91,7 @@ public class DiscussionPost : ComponentBase
             itemBuilder.AddComponentParameter(5, "Label", IsReply ? "Join the conversation" : "Create a new post");
             itemBuilder.AddComponentParameter(6, "Variant", IsReply ? Variant.Text : Variant.Outlined);
             itemBuilder.AddComponentParameter(7, "Margin", Margin.Dense);
-            itemBuilder.AddComponentParameter(8, "MaxLength", 500);
+            itemBuilder.AddComponentParameter(8, "MaxLength", Constants.MAX_CHARACTERS_ALLOWED);
             itemBuilder.AddComponentParameter(9, "Style", "background-color:white;");
             itemBuilder.AddComponentParameter(10, "Class", "w-100");
             itemBuilder.AddComponentParameter(11, "Value", Content);
