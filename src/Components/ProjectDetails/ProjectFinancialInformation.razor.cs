@@ -16,11 +16,11 @@ namespace SolriNo.Client.Components.ProjectDetails
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             __builder.OpenComponent<global::MudBlazor.MudContainer>(0);
-            __builder.AddComponentParameter(1, "Class", (object)"d-flex flex-column justify-content-center");
+            __builder.AddComponentParameter(1, "Class", "d-flex flex-column justify-content-center");
             __builder.AddAttribute(2, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder2) =>
             {
                 __builder2.OpenComponent<global::MudBlazor.MudGrid>(3);
-                __builder2.AddComponentParameter(4, "Class", (object)"pt-5");
+                __builder2.AddComponentParameter(4, "Class", "pt-5");
                 __builder2.AddAttribute(5, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder3) =>
                 {
                     // The details block renders only for non-empty text; a null ProjectDetail, a
@@ -28,19 +28,19 @@ namespace SolriNo.Client.Components.ProjectDetails
                     if (!string.IsNullOrEmpty(ProjectDetail?.FinancialDetails))
                     {
                         __builder3.OpenComponent<global::MudBlazor.MudItem>(6);
-                        __builder3.AddComponentParameter(7, "xs", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(12));
-                        __builder3.AddComponentParameter(8, "md", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(12));
+                        __builder3.AddComponentParameter(7, "xs", 12);
+                        __builder3.AddComponentParameter(8, "md", 12);
                         __builder3.AddAttribute(9, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4) =>
                         {
                             __builder4.OpenComponent<global::MudBlazor.MudPaper>(10);
-                            __builder4.AddComponentParameter(11, "Style", (object)"border-radius:1rem;");
-                            __builder4.AddComponentParameter(12, "Class", (object)"w-100 p-3  section-bg");
-                            __builder4.AddComponentParameter(13, "Elevation", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(0));
+                            __builder4.AddComponentParameter(11, "Style", "border-radius:1rem;");
+                            __builder4.AddComponentParameter(12, "Class", "w-100 p-3  section-bg");
+                            __builder4.AddComponentParameter(13, "Elevation", 0);
                             __builder4.AddAttribute(14, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder5) =>
                             {
                                 __builder5.OpenComponent<global::MudBlazor.MudText>(15);
-                                __builder5.AddComponentParameter(16, "Typo", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>(Typo.h2));
-                                __builder5.AddComponentParameter(17, "Align", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Align>(Align.Start));
+                                __builder5.AddComponentParameter(16, "Typo", Typo.h2);
+                                __builder5.AddComponentParameter(17, "Align", Align.Start);
                                 __builder5.AddAttribute(18, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder6) =>
                                 {
                                     __builder6.AddContent(19, "Details");
@@ -52,8 +52,8 @@ namespace SolriNo.Client.Components.ProjectDetails
                                 // pre-line keeps the line breaks from the stored text while still
                                 // collapsing runs of spaces, so multi-paragraph details display as
                                 // written.
-                                __builder5.AddComponentParameter(22, "Style", (object)"white-space: pre-line; text-align:justify;");
-                                __builder5.AddComponentParameter(23, "Typo", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>(Typo.body1));
+                                __builder5.AddComponentParameter(22, "Style", "white-space: pre-line; text-align:justify;");
+                                __builder5.AddComponentParameter(23, "Typo", Typo.body1);
                                 __builder5.AddAttribute(24, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder6) =>
                                 {
                                     __builder6.AddContent(25, ProjectDetail?.FinancialDetails);
@@ -72,19 +72,19 @@ namespace SolriNo.Client.Components.ProjectDetails
                     if (ProjectDetail?.FinancialDocuments != null)
                     {
                         __builder3.OpenComponent<MudItem>(26);
-                        __builder3.AddComponentParameter(27, "xs", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(12));
-                        __builder3.AddComponentParameter(28, "md", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(12));
+                        __builder3.AddComponentParameter(27, "xs", 12);
+                        __builder3.AddComponentParameter(28, "md", 12);
                         __builder3.AddAttribute(29, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4) =>
                         {
                             __builder4.OpenComponent<MudPaper>(30);
-                            __builder4.AddComponentParameter(31, "Style", (object)"border-radius:1rem;");
-                            __builder4.AddComponentParameter(32, "Class", (object)"w-100 p-3  section-bg");
-                            __builder4.AddComponentParameter(33, "Elevation", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(0));
+                            __builder4.AddComponentParameter(31, "Style", "border-radius:1rem;");
+                            __builder4.AddComponentParameter(32, "Class", "w-100 p-3  section-bg");
+                            __builder4.AddComponentParameter(33, "Elevation", 0);
                             __builder4.AddAttribute(34, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder5) =>
                             {
                                 __builder5.OpenComponent<MudText>(35);
-                                __builder5.AddComponentParameter(36, "Typo", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<MudBlazor.Typo>(Typo.h2));
-                                __builder5.AddComponentParameter(37, "Align", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<MudBlazor.Align>(Align.Start));
+                                __builder5.AddComponentParameter(36, "Typo", Typo.h2);
+                                __builder5.AddComponentParameter(37, "Align", Align.Start);
                                 __builder5.AddAttribute(38, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder6) =>
                                 {
                                     __builder6.AddContent(39, "Documentation");
@@ -99,21 +99,21 @@ namespace SolriNo.Client.Components.ProjectDetails
                                     // follows the list as supplied, and duplicates are shown as
                                     // many times as they appear.
                                     __builder5.OpenComponent<MudItem>(40);
-                                    __builder5.AddComponentParameter(41, "xs", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(12));
-                                    __builder5.AddComponentParameter(42, "sm", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(12));
+                                    __builder5.AddComponentParameter(41, "xs", 12);
+                                    __builder5.AddComponentParameter(42, "sm", 12);
                                     __builder5.AddAttribute(43, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder6) =>
                                     {
                                         __builder6.OpenComponent<MudCard>(44);
-                                        __builder6.AddComponentParameter(45, "Outlined", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<bool>(true));
-                                        __builder6.AddComponentParameter(46, "Elevation", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(0));
-                                        __builder6.AddComponentParameter(47, "Class", (object)"my-1");
+                                        __builder6.AddComponentParameter(45, "Outlined", true);
+                                        __builder6.AddComponentParameter(46, "Elevation", 0);
+                                        __builder6.AddComponentParameter(47, "Class", "my-1");
                                         __builder6.AddAttribute(48, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder7) =>
                                         {
                                             __builder7.OpenComponent<global::MudBlazor.MudCardHeader>(49);
                                             __builder7.AddAttribute(50, "CardHeaderContent", (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder8) =>
                                             {
                                                 __builder8.OpenComponent<global::MudBlazor.MudText>(51);
-                                                __builder8.AddComponentParameter(52, "Typo", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>(Typo.h3));
+                                                __builder8.AddComponentParameter(52, "Typo", Typo.h3);
                                                 __builder8.AddAttribute(53, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder9) =>
                                                 {
                                                     __builder9.AddContent(54, document.Name);
@@ -125,14 +125,14 @@ namespace SolriNo.Client.Components.ProjectDetails
                                             __builder7.AddAttribute(55, "CardHeaderActions", (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder8) =>
                                             {
                                                 __builder8.OpenComponent<global::MudBlazor.MudIconButton>(56);
-                                                __builder8.AddComponentParameter(57, "Icon", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string>(SVGIcons.ExternalLinkIcon));
+                                                __builder8.AddComponentParameter(57, "Icon", SVGIcons.ExternalLinkIcon);
                                                 // Opening in a new tab keeps the project page loaded
                                                 // while the document is viewed.
-                                                __builder8.AddComponentParameter(58, "Target", (object)"_blank");
+                                                __builder8.AddComponentParameter(58, "Target", "_blank");
                                                 // The link goes straight to whatever Url the
                                                 // document carries; a null Url yields a button with
                                                 // no destination.
-                                                __builder8.AddComponentParameter(59, "Href", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string>(document.Url));
+                                                __builder8.AddComponentParameter(59, "Href", document.Url);
                                                 __builder8.CloseComponent();
                                             }
                                             ));
@@ -142,7 +142,7 @@ namespace SolriNo.Client.Components.ProjectDetails
                                             __builder7.AddAttribute(62, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder8) =>
                                             {
                                                 __builder8.OpenComponent<global::MudBlazor.MudText>(63);
-                                                __builder8.AddComponentParameter(64, "Typo", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>(Typo.body1));
+                                                __builder8.AddComponentParameter(64, "Typo", Typo.body1);
                                                 __builder8.AddAttribute(65, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder9) =>
                                                 {
                                                     __builder9.AddContent(66, document.Description);

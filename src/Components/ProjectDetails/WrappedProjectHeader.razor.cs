@@ -17,8 +17,8 @@ namespace SolriNo.Client.Components.ProjectDetails
             if (string.IsNullOrEmpty(Project?.HeroImage) && ProjectDetail?.Media?.FirstOrDefault() == null)
             {
                 __builder.OpenComponent<global::MudBlazor.MudSkeleton>(0);
-                __builder.AddComponentParameter(1, "Style", (object)"height:100%; width: 100%;");
-                __builder.AddComponentParameter(2, "Shimmer", (object)"true");
+                __builder.AddComponentParameter(1, "Style", "height:100%; width: 100%;");
+                __builder.AddComponentParameter(2, "Shimmer", "true");
                 __builder.CloseComponent();
             }
             else
