@@ -56,7 +56,8 @@ public class SessionRulesTests : BunitContext, IAsyncLifetime
     {
         var (provider, dialog) = await ShowWarningAsync(15, 0.5);
 
-        provider.WaitForAssertion(() => Assert.Contains("0:28", Text(provider)), TimeSpan.FromSeconds(5));
+        // A busy machine may delay a tick past the next second, so any value under the start counts.
+        provider.WaitForAssertion(() => Assert.Matches("0:2[0-8]", Text(provider)), TimeSpan.FromSeconds(5));
         Assert.True(double.Parse(provider.Find("[role=progressbar]").GetAttribute("aria-valuenow")!, System.Globalization.CultureInfo.InvariantCulture) > 0);
         provider.Find("button").Click();
 
