@@ -84,23 +84,24 @@ public class FundingAccount : ComponentBase
     public async Task SaveToken(string token)
     {
         IsLoading = true;
+        bool accepted;
         // A new link is made only when no account exists and the profile status equals this exact
         // string; every other case goes through the update path.
         if (UserInfo?.FundingAccount == null && UserInfo?.Profile?.Status == "Approved for Investing")
         {
-            await NorthCapitalService.LinkExternalAccount(token);
+            accepted = await NorthCapitalService.LinkExternalAccount(token);
         }
         else
         {
-            await NorthCapitalService.UpdateFundingAccount(token);
+            accepted = await NorthCapitalService.UpdateFundingAccount(token);
         }
 
         IsLoading = false;
         // tell parent component that the funding account has been updated
         await OnUpdatingFundingAccount.InvokeAsync();
         StateHasChanged();
-        // analytics success or fail: the reloaded user holds an account after a successful link
-        if (UserInfo?.FundingAccount != null)
+        // analytics success or fail: the API accepted the token and the reloaded user holds an account
+        if (accepted && UserInfo?.FundingAccount != null)
         {
             SegmentService.RecordScreenView("Plaid Link Succeeded");
             SnackBar.Add("Account Successfully Linked", Severity.Success);

@@ -126,17 +126,21 @@ public class ProfileRulesTests : IAsyncLifetime
     }
 
     [Theory]
-    [InlineData(null, "Approved for Investing", "LinkAnExternalAccount", "1234", "Plaid Link Succeeded")]
-    [InlineData("6789", "Approved for Investing", "UpdateFundingAccount", "1234", "Plaid Link Succeeded")]
-    [InlineData(null, "Onboarded", "UpdateFundingAccount", null, "Plaid Link Failed")]
-    public async Task Plaid_token_links_a_first_account_of_an_approved_user_else_updates_and_the_reloaded_user_decides_the_outcome(
-        string? before, string status, string call, string? after, string screen)
+    [InlineData(null, "Approved for Investing", "LinkAnExternalAccount", HttpStatusCode.OK, "1234", "Plaid Link Succeeded")]
+    [InlineData("6789", "Approved for Investing", "UpdateFundingAccount", HttpStatusCode.OK, "1234", "Plaid Link Succeeded")]
+    [InlineData("6789", "Approved for Investing", "UpdateFundingAccount", HttpStatusCode.BadRequest, "6789", "Plaid Link Failed")]
+    [InlineData(null, "Onboarded", "UpdateFundingAccount", HttpStatusCode.OK, null, "Plaid Link Failed")]
+    public async Task Plaid_token_links_a_first_account_of_an_approved_user_else_updates_and_succeeds_only_when_accepted_and_the_reloaded_user_holds_an_account(
+        string? before, string status, string call, HttpStatusCode answer, string? after, string screen)
     {
         var last4 = before;
         var api = new Api(path =>
         {
             if (path.EndsWith("/LinkAnExternalAccount") || path.EndsWith("/UpdateFundingAccount"))
+            {
                 last4 = after;
+                return (answer, "{}");
+            }
             return (HttpStatusCode.OK, path.EndsWith("/GetFinancialInformation") ? Financial : path.EndsWith("/User") ? User(status, last4) : "{}");
         });
         var cut = RenderProfile(api);
@@ -148,6 +152,6 @@ public class ProfileRulesTests : IAsyncLifetime
         Assert.Equal(screen, _screens.Names.Last());
         Assert.Equal(after is null ? "Set up account" : "Change Account", funding.Find("button").TextContent.Trim());
         Assert.Equal(after is not null, funding.Markup.Contains($"xxxx xxxx xxxx {after}"));
-        Assert.Equal(after is not null, _ctx.Services.GetRequiredService<ISnackbar>().ShownSnackbars.Any(s => s.Message == "Account Successfully Linked"));
+        Assert.Equal(screen == "Plaid Link Succeeded", _ctx.Services.GetRequiredService<ISnackbar>().ShownSnackbars.Any(s => s.Message == "Account Successfully Linked"));
     }
 }

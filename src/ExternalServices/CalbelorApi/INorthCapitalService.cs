@@ -15,8 +15,8 @@ public interface INorthCapitalService
     /// The amount is a double. The bool only reports success.
     /// </summary>
     Task<bool> Invest(double amount, string projectId, bool investWithWire);
-    Task LinkExternalAccount(string token);
-    Task UpdateFundingAccount(string token);
+    Task<bool> LinkExternalAccount(string token);
+    Task<bool> UpdateFundingAccount(string token);
 
     Task<ApiResponse<CancellationResponse>> CancelInvestment(string projectId);
 

@@ -149,20 +149,22 @@ namespace SolriNo.Client.ExternalServices.CalbelorApi
             return result != null;
         }
 
-        public async Task LinkExternalAccount(string token)
+        public async Task<bool> LinkExternalAccount(string token)
         {
             var request = new LinkAnExternalAccountRequest(token);
             string requestUri = FullPathAndQuery("NorthCapital/LinkAnExternalAccount");
 
             var response = await _httpClient.PostAsJsonSafeAsync(requestUri, request);
+            return response.IsSuccessStatusCode;
         }
 
-        public async Task UpdateFundingAccount(string token)
+        public async Task<bool> UpdateFundingAccount(string token)
         {
             var request = new LinkAnExternalAccountRequest(token);
             string requestUri = FullPathAndQuery("NorthCapital/UpdateFundingAccount");
 
-            await _httpClient.PostAsJsonSafeAsync(requestUri, request);
+            var response = await _httpClient.PostAsJsonSafeAsync(requestUri, request);
+            return response.IsSuccessStatusCode;
         }
 
         /// <summary>
