@@ -24,7 +24,7 @@ namespace SolriNo.Client.Components.Portfolio
             __builder.AddAttribute(4, "class", "d-flex justify-content-between align-items-center mb-2");
             __builder.AddAttribute(5, "b-7fpsc4svkv");
             __builder.OpenComponent<global::MudBlazor.MudText>(6);
-            __builder.AddComponentParameter(7, "Typo", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>(global::MudBlazor.Typo.h4));
+            __builder.AddComponentParameter(7, "Typo", global::MudBlazor.Typo.h4);
             __builder.AddAttribute(8, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder2) =>
             {
                 __builder2.AddContent(9, "Cash Flow");
@@ -48,7 +48,7 @@ namespace SolriNo.Client.Components.Portfolio
                 foreach (var d in groupedDisbursements)
                 {
                     __builder.OpenComponent<PortfolioTransaction>(15);
-                    __builder.AddComponentParameter(16, "Disbursement", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Calbelor.Proxy.Api.DisbursementResponse>(d));
+                    __builder.AddComponentParameter(16, "Disbursement", d);
                     __builder.CloseComponent();
                 }
                 __builder.CloseElement();
@@ -58,12 +58,12 @@ namespace SolriNo.Client.Components.Portfolio
                 __builder.OpenComponent<global::MudBlazor.MudPaper>(17);
                 __builder.AddComponentParameter(18, "Style", "border-radius:1rem; min-height:15rem;");
                 __builder.AddComponentParameter(19, "Class", "w-100 p-3  section-bg d-flex flex-column justify-center align-center");
-                __builder.AddComponentParameter(20, "Elevation", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.Int32>(0));
+                __builder.AddComponentParameter(20, "Elevation", 0);
                 __builder.AddAttribute(21, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder2) =>
                 {
                     __builder2.OpenComponent<global::MudBlazor.MudText>(22);
                     __builder2.AddComponentParameter(23, "Style", "white-space: pre-line; text-align:center; margin:1rem;");
-                    __builder2.AddComponentParameter(24, "Typo", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>(global::MudBlazor.Typo.caption));
+                    __builder2.AddComponentParameter(24, "Typo", global::MudBlazor.Typo.caption);
                     __builder2.AddAttribute(25, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder3) =>
                     {
                         __builder3.AddContent(26, "You don't have any transactions yet");
@@ -76,9 +76,9 @@ namespace SolriNo.Client.Components.Portfolio
                     __builder2.AddAttribute(30, "class", "d-flex justify-content-center");
                     __builder2.AddAttribute(31, "b-7fpsc4svkv");
                     __builder2.OpenComponent<global::MudBlazor.MudButton>(32);
-                    __builder2.AddComponentParameter(33, "Variant", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Variant>(global::MudBlazor.Variant.Filled));
+                    __builder2.AddComponentParameter(33, "Variant", global::MudBlazor.Variant.Filled);
                     __builder2.AddComponentParameter(34, "Style", "background-color:#006C51; color:white;");
-                    __builder2.AddComponentParameter(35, "Size", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Size>(global::MudBlazor.Size.Large));
+                    __builder2.AddComponentParameter(35, "Size", global::MudBlazor.Size.Large);
                     __builder2.AddAttribute(36, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder3) =>
                     {
                         __builder3.AddContent(37, "Explore Projects");
