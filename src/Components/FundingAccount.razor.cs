@@ -58,9 +58,9 @@ public class FundingAccount : ComponentBase
 
     private async Task InvokePlaidClient()
     {
-        // If no token is available, IsLoading stays true and the loader replaces the buttons until
-        // ExitPlaid or a new parameter set clears it.
-        IsLoading = true;
+        // The loader replaces the buttons only when a token is there to open Plaid with; ExitPlaid or
+        // SaveToken clears it.
+        IsLoading = !string.IsNullOrEmpty(token);
         if (!string.IsNullOrEmpty(token))
         {
             SegmentService.RecordScreenView("Plaid Link Started");

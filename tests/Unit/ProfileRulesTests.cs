@@ -154,4 +154,19 @@ public class ProfileRulesTests : IAsyncLifetime
         Assert.Equal(after is not null, funding.Markup.Contains($"xxxx xxxx xxxx {after}"));
         Assert.Equal(screen == "Plaid Link Succeeded", _ctx.Services.GetRequiredService<ISnackbar>().ShownSnackbars.Any(s => s.Message == "Account Successfully Linked"));
     }
+
+    [Theory]
+    [InlineData(HttpStatusCode.OK, 1)]
+    [InlineData(HttpStatusCode.InternalServerError, 0)]
+    public void Setting_up_an_account_opens_Plaid_with_the_link_token_and_without_one_keeps_the_buttons(HttpStatusCode tokenAnswer, int opened)
+    {
+        var api = new Api(path => path.EndsWith("/Plaid/LinkToken") ? (tokenAnswer, "link-token")
+            : (HttpStatusCode.OK, path.EndsWith("/GetFinancialInformation") ? Financial : path.EndsWith("/User") ? User("Approved for Investing", "6789") : "{}"));
+        var funding = RenderProfile(api).FindComponent<FundingAccount>();
+
+        funding.Find("button").Click();
+
+        Assert.Equal(opened, _ctx.JSInterop.Invocations.Count(i => i.Identifier == "InitializePlaidLink"));
+        Assert.Equal(opened == 0, funding.FindAll("button").Any(b => b.TextContent.Trim() == "Change Account"));
+    }
 }
