@@ -60,9 +60,9 @@ public class FundingAccount : ComponentBase
     {
         // The loader replaces the buttons only when a token is there to open Plaid with; ExitPlaid or
         // SaveToken clears it.
-        IsLoading = !string.IsNullOrEmpty(token);
         if (!string.IsNullOrEmpty(token))
         {
+            IsLoading = true;
             SegmentService.RecordScreenView("Plaid Link Started");
             await JS.InvokeVoidAsync("InitializePlaidLink", token, objectReference);
         }

@@ -158,7 +158,7 @@ public class ProfileRulesTests : IAsyncLifetime
     [Theory]
     [InlineData(HttpStatusCode.OK, 1)]
     [InlineData(HttpStatusCode.InternalServerError, 0)]
-    public void Setting_up_an_account_opens_Plaid_with_the_link_token_and_without_one_keeps_the_buttons(HttpStatusCode tokenAnswer, int opened)
+    public void Funding_account_button_opens_Plaid_with_the_link_token_and_without_one_keeps_the_buttons(HttpStatusCode tokenAnswer, int opened)
     {
         var api = new Api(path => path.EndsWith("/Plaid/LinkToken") ? (tokenAnswer, "link-token")
             : (HttpStatusCode.OK, path.EndsWith("/GetFinancialInformation") ? Financial : path.EndsWith("/User") ? User("Approved for Investing", "6789") : "{}"));
